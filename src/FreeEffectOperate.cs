@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class FreeEffectOperate : MonoBehaviour {
+	
+	public FreeEffectOperate () {
+	}
+	
+	void  Start (){}
+
+	void  Update (){}
+	
+	/// <summary>
+	/// Awake runs on instantiation, so the 7.5-second lifetime counts from spawn.
+	/// </summary>
+	void  Awake (){Destroy(this.gameObject, 7.5f);}
+}
