@@ -2,9 +2,6 @@ using UnityEngine;
 
 public class FreeEffectOperate : MonoBehaviour {
 	
-	public FreeEffectOperate () {
-	}
-	
 	void  Start (){}
 
 	void  Update (){}
